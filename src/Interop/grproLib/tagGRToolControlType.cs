@@ -1,0 +1,42 @@
+namespace grproLib
+{
+    // CONSTANTS: Enum tagGRToolControlType 
+    public enum tagGRToolControlType
+    {
+        grtctSep = 1,
+        grtctPrint = 2,
+        grtctPageSetup = 3,
+        grtctPrinterSetup = 4,
+        grtctExport = 5,
+        grtctMail = 6,
+        grtctSaveDocument = 7,
+        grtctContinuousPage = 8,
+        grtctSinglePage = 9,
+        grtctMultiPage = 10,
+        grtctZoomIn = 11,
+        grtctZoomOut = 12,
+        grtctZoomPercent = 13,
+        grtctPriorPage = 14,
+        grtctNextPage = 15,
+        grtctFirstPage = 16,
+        grtctLastPage = 17,
+        grtctCurPageNo = 18,
+        grtctClose = 19,
+        grtctClip = 20,
+        grtctRefresh = 21,
+        grtctBookmark = 22,
+        grtctFindTextBox = 30,
+        grtctFind = 31,
+        grtctFindAgain = 32,
+        grtctFindDlg = 33,
+        grtctExportXLS = 50,
+        grtctExportTXT = 51,
+        grtctExportHTM = 52,
+        grtctExportRTF = 53,
+        grtctExportPDF = 54,
+        grtctExportCSV = 55,
+        grtctExportIMG = 56,
+        grtctExportXLSBtn = 60,
+        grtctExportPDFBtn = 61,
+    }
+}

@@ -1,0 +1,9 @@
+namespace grproLib
+{
+    // CONSTANTS: Enum tagGRUnit 
+    public enum tagGRUnit
+    {
+        grmuCm = 1,
+        grmuInch = 2,
+    }
+}
