@@ -11,6 +11,17 @@ namespace grproLib {
     [ComImport()]
     public class GridppReportClass : IGridppReport, grproLib.GridppReport, _IGridppReportEvents_Event {
         
+        [DispId(1002)]
+        public virtual extern string Tag {
+            [DispId(1002)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(1002)]
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
         [DispId(1003)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void Assign([In, MarshalAs(UnmanagedType.Interface)] IGRObject Object);
@@ -323,5 +334,31 @@ namespace grproLib {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IGRPicture _CreatePicture();
+        public virtual extern event _IGridppReportEvents_InitializeEventHandler Initialize;
+        public virtual extern event _IGridppReportEvents_FetchRecordEventHandler FetchRecord;
+        public virtual extern event _IGridppReportEvents_BeforePostRecordEventHandler BeforePostRecord;
+        public virtual extern event _IGridppReportEvents_BeforeSortEventHandler BeforeSort;
+        public virtual extern event _IGridppReportEvents_ProcessBeginEventHandler ProcessBegin;
+        public virtual extern event _IGridppReportEvents_ProcessEndEventHandler ProcessEnd;
+        public virtual extern event _IGridppReportEvents_GroupBeginEventHandler GroupBegin;
+        public virtual extern event _IGridppReportEvents_GroupEndEventHandler GroupEnd;
+        public virtual extern event _IGridppReportEvents_ProcessRecordEventHandler ProcessRecord;
+        public virtual extern event _IGridppReportEvents_PageProcessRecordEventHandler PageProcessRecord;
+        public virtual extern event _IGridppReportEvents_PageStartEventHandler PageStart;
+        public virtual extern event _IGridppReportEvents_PageEndEventHandler PageEnd;
+        public virtual extern event _IGridppReportEvents_SectionFormatEventHandler SectionFormat;
+        public virtual extern event _IGridppReportEvents_FieldGetDisplayTextEventHandler FieldGetDisplayText;
+        public virtual extern event _IGridppReportEvents_TextBoxGetDisplayTextEventHandler TextBoxGetDisplayText;
+        public virtual extern event _IGridppReportEvents_ControlCustomDrawEventHandler ControlCustomDraw;
+        public virtual extern event _IGridppReportEvents_PrintBeginEventHandler PrintBegin;
+        public virtual extern event _IGridppReportEvents_PrintEndEventHandler PrintEnd;
+        public virtual extern event _IGridppReportEvents_PrintPageEventHandler PrintPage;
+        public virtual extern event _IGridppReportEvents_PrintAbortedEventHandler PrintAborted;
+        public virtual extern event _IGridppReportEvents_ExportBeginEventHandler ExportBegin;
+        public virtual extern event _IGridppReportEvents_ExportEndEventHandler ExportEnd;
+        public virtual extern event _IGridppReportEvents_ShowPreviewWndEventHandler ShowPreviewWnd;
+        public virtual extern event _IGridppReportEvents_HyperlinkClickEventHandler HyperlinkClick;
+        public virtual extern event _IGridppReportEvents_GeneratePagesBeginEventHandler GeneratePagesBegin;
+        public virtual extern event _IGridppReportEvents_GeneratePagesEndEventHandler GeneratePagesEnd;
     }
 }
