@@ -1,8 +1,7 @@
 // Exports a report's data to CSV and previews it: dotnet run --project example -- TEMPLATE DATA.xml OUTPUT.csv
 using System;
 using System.IO;
-using System.Linq;
-using System.Xml.Linq;
+using System.Text.RegularExpressions;
 using grproLib;
 using GridppReportServer;
 
@@ -11,8 +10,14 @@ if (args.Length != 3)
 	Console.Error.WriteLine("usage: Example TEMPLATE DATA.xml OUTPUT.csv");
 	return 2;
 }
+if (!File.Exists(args[1]))
+{
+	Console.Error.WriteLine($"cannot read the data {args[1]}");
+	return 1;
+}
 string data = File.ReadAllText(args[1]);
-string word = XElement.Parse(data).Elements().First().Elements().First().Value.Split(' ')[0];
+// The first word of the data's first text, picked without parsing, so that the library answers for data it cannot load.
+string word = Regex.Match(data, @">\s*([^<\s]+)").Groups[1].Value;
 
 // On Windows, with the engine registered, this is: GridppReport report = new GridppReport();
 GridppReport report = ComServer.Create<GridppReport>();

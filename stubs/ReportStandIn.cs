@@ -35,8 +35,7 @@ namespace GridppReportServer
 					template = File.ReadAllText((string)args[0]);
 					return true;
 				case "SaveToFile":
-					File.WriteAllText((string)args[0], template);
-					return true;
+					return TryWrite(() => File.WriteAllText((string)args[0], template));
 				case "Clear":
 					template = "";
 					records = new List<XElement>();
@@ -131,9 +130,23 @@ namespace GridppReportServer
 			Raise("ExportBegin", option);
 			List<string> fields = records.SelectMany(record => record.Elements()).Select(field => field.Name.LocalName).Distinct().ToList();
 			IEnumerable<string> lines = records.Select(record => string.Join(separator, fields.Select(field => Quote((string)record.Element(field) ?? "", separator))));
-			File.WriteAllLines(fileName, lines.Prepend(string.Join(separator, fields)));
+			bool exported = TryWrite(() => File.WriteAllLines(fileName, lines.Prepend(string.Join(separator, fields))));
 			Raise("ExportEnd", option);
-			return true;
+			return exported;
+		}
+
+		// Writes a file, answering false where it cannot, as the engine's Save and Export calls answer.
+		private static bool TryWrite(Action write)
+		{
+			try
+			{
+				write();
+				return true;
+			}
+			catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
+			{
+				return false;
+			}
 		}
 
 		private static string Quote(string value, string separator)

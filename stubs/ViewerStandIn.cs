@@ -55,7 +55,7 @@ namespace GridppReportServer
 
 		private bool Search(string text, bool caseSensitive, bool wholeWord, bool toUp, bool fromSelection)
 		{
-			string pattern = wholeWord ? @"\b" + Regex.Escape(text) + @"\b" : Regex.Escape(text);
+			string pattern = wholeWord ? @"(?<!\w)" + Regex.Escape(text) + @"(?!\w)" : Regex.Escape(text);
 			searched = new Regex(pattern, caseSensitive ? RegexOptions.None : RegexOptions.IgnoreCase);
 			searchStep = toUp ? -1 : 1;
 			return Find(fromSelection ? currentPage : toUp ? Pages.Count - 1 : 0);
