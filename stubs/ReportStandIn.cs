@@ -92,7 +92,7 @@ namespace GridppReportServer
 			foreach (XElement record in records)
 			{
 				Raise("PageStart");
-				pages.Add(string.Join(" ", record.Elements().Select(field => field.Value)));
+				pages.Add(string.Join(" ", record.Elements().Select(field => field.Value.ReplaceLineEndings(" "))));
 				Raise("PageEnd");
 			}
 			Raise("GeneratePagesEnd");
@@ -128,9 +128,9 @@ namespace GridppReportServer
 			Run();
 			IGRExportOption option = (IGRExportOption)New(typeof(IGRExportOption));
 			Raise("ExportBegin", option);
-			List<string> fields = records.SelectMany(record => record.Elements()).Select(field => field.Name.LocalName).Distinct().ToList();
+			List<XName> fields = records.SelectMany(record => record.Elements()).Select(field => field.Name).Distinct().ToList();
 			IEnumerable<string> lines = records.Select(record => string.Join(separator, fields.Select(field => Quote((string)record.Element(field) ?? "", separator))));
-			bool exported = TryWrite(() => File.WriteAllLines(fileName, lines.Prepend(string.Join(separator, fields))));
+			bool exported = TryWrite(() => File.WriteAllLines(fileName, lines.Prepend(string.Join(separator, fields.Select(field => field.LocalName)))));
 			Raise("ExportEnd", option);
 			return exported;
 		}
@@ -151,7 +151,7 @@ namespace GridppReportServer
 
 		private static string Quote(string value, string separator)
 		{
-			return separator == "," && value.IndexOfAny(new[] { ',', '"', '\n' }) >= 0 ? "\"" + value.Replace("\"", "\"\"") + "\"" : value;
+			return separator == "," && value.IndexOfAny(new[] { ',', '"', '\n' }) >= 0 ? "\"" + value.Replace("\"", "\"\"") + "\"" : value.ReplaceLineEndings(" ").Replace(separator, " ");
 		}
 	}
 }

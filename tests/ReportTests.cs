@@ -42,6 +42,28 @@ namespace grproLib.Tests
 			Assert.Same(raised[^2].Args[0], raised[^1].Args[0]);
 			Assert.Equal(new[] { "Id,Customer", "1,Alfreds", "2,Berglunds" }, File.ReadAllLines(file));
 			Assert.False(report.LoadDataFromXML("<Orders><Order>"));
+
+			GridppReport namespaced = ComServer.Create<GridppReport>();
+			namespaced.FetchRecord += () => namespaced.LoadDataFromXML(Data.Replace("<Orders>", "<Orders xmlns='urn:orders'>"));
+			Assert.True(namespaced.ExportDirect(GRExportType.gretCSV, file, false, false));
+			Assert.Equal(new[] { "Id,Customer", "1,Alfreds", "2,Berglunds" }, File.ReadAllLines(file));
+		}
+
+		[Fact]
+		public void ValueOnSeveralLinesKeepsToOneRowAndOnePage()
+		{
+			GridppReport report = ComServer.Create<GridppReport>();
+			report.FetchRecord += () => report.LoadDataFromXML("<Orders><Order><Id>1</Id><Note>Leave at\nthe door</Note></Order><Order><Id>2</Id><Note>None</Note></Order></Orders>");
+			string file = TempFile();
+
+			Assert.True(report.ExportDirect(GRExportType.gretTXT, file, false, false));
+			Assert.Equal(new[] { "Id\tNote", "1\tLeave at the door", "2\tNone" }, File.ReadAllLines(file));
+
+			report.GenerateDocumentFile(file);
+			GRPrintViewer viewer = ComServer.Create<GRPrintViewer>();
+			viewer.LoadFromDocumentFile(file);
+			viewer.LastPage();
+			Assert.True(viewer.Search("1 Leave at the door", false, true, true, true, false, false));
 		}
 
 		[Fact]
