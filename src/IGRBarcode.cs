@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace grproLib {
 
-    [ComImport, Guid("530A8E53-DFD5-4B95-A4F3-636E00D801D8"), TypeLibType((short)((short)0x1000 | (short)0x80 | (short)0x40))]
+    [ComImport, Guid("530A8E53-DFD5-4B95-A4F3-636E00D801D8"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IGRBarcode : IGRControl {
         [DispId(1002)]
         string Tag {
@@ -17,9 +17,9 @@ namespace grproLib {
         }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1003)]
         void Assign([MarshalAs(UnmanagedType.Interface), In]IGRObject Object);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1000), TypeLibFunc((short)0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1000), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ObjSave();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1001), TypeLibFunc((short)0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1001), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ObjLoad();
         [DispId(1)]
         string Name {
@@ -342,13 +342,13 @@ namespace grproLib {
         }
         [ComAliasName("stdole.OLE_COLOR"), DispId(70)]
         uint _RealViewBackColor {
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)0x40), DispId(70)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(70)]
             [return: ComAliasName("stdole.OLE_COLOR")]
             get;
         }
         [ComAliasName("stdole.OLE_HANDLE"), DispId(0x47)]
         int _CursorHandle {
-            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)0x40), DispId(0x47)]
+            [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x47)]
             [return: ComAliasName("stdole.OLE_HANDLE")]
             get;
         }

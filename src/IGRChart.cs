@@ -5,7 +5,7 @@ namespace grproLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(((short)(4288))), Guid("E66EBBF5-ED8D-44E7-8A6C-E6579ADCC7D4")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("E66EBBF5-ED8D-44E7-8A6C-E6579ADCC7D4")]
     [ComImport()]
     public interface IGRChart : IGRControl
     {
@@ -16,10 +16,10 @@ namespace grproLib
         void Assign([In, MarshalAs(UnmanagedType.Interface)] IGRObject Object);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(1000)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ObjSave();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1001)]
         void _ObjLoad();
 
@@ -173,11 +173,11 @@ namespace grproLib
 
         [DispId(70)]
         [ComAliasName("stdole.OLE_COLOR")]
-        uint _RealViewBackColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(70)] [TypeLibFunc((short)0x40)] [return: ComAliasName("stdole.OLE_COLOR")] get; }
+        uint _RealViewBackColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(70)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: ComAliasName("stdole.OLE_COLOR")] get; }
 
         [DispId(0x47)]
         [ComAliasName("stdole.OLE_HANDLE")]
-        int _CursorHandle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(0x47)] [TypeLibFunc((short)0x40)] [return: ComAliasName("stdole.OLE_HANDLE")] get; }
+        int _CursorHandle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(0x47)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: ComAliasName("stdole.OLE_HANDLE")] get; }
 
         [DispId(0x48)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -415,11 +415,11 @@ namespace grproLib
 
         [DispId(200)]
         [ComAliasName("stdole.OLE_HANDLE")]
-        int _SeriesCursorHandle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(200)] [return: ComAliasName("stdole.OLE_HANDLE")] [TypeLibFunc((short)0x40)] get; }
+        int _SeriesCursorHandle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(200)] [return: ComAliasName("stdole.OLE_HANDLE")] [TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
         [DispId(0xc9)]
         [ComAliasName("stdole.OLE_HANDLE")]
-        int _LegendCursorHandle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(0xc9)] [return: ComAliasName("stdole.OLE_HANDLE")] [TypeLibFunc((short)0x40)] get; }
+        int _LegendCursorHandle { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(0xc9)] [return: ComAliasName("stdole.OLE_HANDLE")] [TypeLibFunc(TypeLibFuncFlags.FHidden)] get; }
 
         [DispId(0xca)]
         bool Chart3D { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(0xca)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [DispId(0xca)] [param: In] set; }

@@ -5,7 +5,7 @@ namespace grproLib {
     
     [ComImport()]
     [Guid("07120975-B963-4F75-9B4D-0AC979FEBB5D")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IGRControl : IGRObject
     {
                 [System.Runtime.InteropServices.DispId(1002)]
@@ -28,12 +28,12 @@ namespace grproLib {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1000)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ObjSave();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1001)]
-        [TypeLibFunc((short)(64))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ObjLoad();
         
                 [System.Runtime.InteropServices.DispId(1)]
@@ -547,7 +547,7 @@ namespace grproLib {
         {
             [DispId(70)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc((short)(64))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: ComAliasName("stdole.OLE_COLOR")]
             get;
         }
@@ -558,7 +558,7 @@ namespace grproLib {
         {
             [DispId(71)]
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc((short)(64))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: ComAliasName("stdole.OLE_HANDLE")]
             get;
         }

@@ -4,7 +4,7 @@ namespace grproLib
 
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("FE9AA791-4C55-4E06-A592-08D8DF88A941")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IGRFieldBox : grproLib.IGRTextBox
     {
 
@@ -30,12 +30,12 @@ namespace grproLib
 
         [System.Runtime.InteropServices.DispIdAttribute(1000)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void _ObjSave() ;
 
         [System.Runtime.InteropServices.DispIdAttribute(1001)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void _ObjLoad() ;
 
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -545,7 +545,7 @@ namespace grproLib
         {
             [System.Runtime.InteropServices.DispIdAttribute(70)]
             [return: System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
@@ -556,7 +556,7 @@ namespace grproLib
         {
             [System.Runtime.InteropServices.DispIdAttribute(71)]
             [return: System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
@@ -703,7 +703,7 @@ namespace grproLib
         {
             [System.Runtime.InteropServices.DispIdAttribute(119)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
@@ -711,7 +711,7 @@ namespace grproLib
         // Liefert den aktuellen Wert des Datenfeldes und den Wert der Eigenschaft ExportXlsFormat
         [System.Runtime.InteropServices.DispIdAttribute(120)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void _FetchExportData(
                               out double pValue,
                               [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string pFormatText,

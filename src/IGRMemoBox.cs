@@ -4,7 +4,7 @@ namespace grproLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("39A2C13A-D695-44BD-8339-A94FA64CB62B"), TypeLibType((short) 4288)]
+    [ComImport, Guid("39A2C13A-D695-44BD-8339-A94FA64CB62B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IGRMemoBox : IGRTextBox
     {
         [DispId(1002)]
@@ -12,9 +12,9 @@ namespace grproLib
 
         [DispId(1003), MethodImpl(MethodImplOptions.InternalCall)]
         void Assign([In, MarshalAs(UnmanagedType.Interface)] IGRObject Object);
-        [TypeLibFunc((short) 0x40), DispId(0x3e8), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3e8), MethodImpl(MethodImplOptions.InternalCall)]
         void _ObjSave();
-        [TypeLibFunc((short) 0x40), DispId(0x3e9), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x3e9), MethodImpl(MethodImplOptions.InternalCall)]
         void _ObjLoad();
 
         [DispId(1)]
@@ -149,10 +149,10 @@ namespace grproLib
         string CustomDrawScript { [DispId(60), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(60), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(70), ComAliasName("stdole.OLE_COLOR")]
-        uint _RealViewBackColor { [TypeLibFunc((short) 0x40), DispId(70), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; }
+        uint _RealViewBackColor { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(70), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_COLOR")] get; }
 
         [DispId(0x47), ComAliasName("stdole.OLE_HANDLE")]
-        int _CursorHandle { [TypeLibFunc((short) 0x40), DispId(0x47), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_HANDLE")] get; }
+        int _CursorHandle { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x47), MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("stdole.OLE_HANDLE")] get; }
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x48)]
         void _HasCustomDrawScript();
@@ -190,9 +190,9 @@ namespace grproLib
         string GetDisplayTextScript { [DispId(110), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(110), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(0x77)]
-        string _ExportXlsFormat { [TypeLibFunc((short) 0x40), DispId(0x77), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        string _ExportXlsFormat { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x77), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 
-        [TypeLibFunc((short) 0x40), DispId(120), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(120), MethodImpl(MethodImplOptions.InternalCall)]
         void _FetchExportData(out double pValue, [MarshalAs(UnmanagedType.BStr)] out string pFormatText, [ComAliasName("grproLib.GRFieldType")] out GRFieldType pDataType);
         [DispId(0x79), MethodImpl(MethodImplOptions.InternalCall)]
         void _HasGetDisplayTextScript();

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace grproLib
 {
-    [Guid("17807BD9-44BC-4550-B104-C2A074786BFF"), ComImport, TypeLibType(4288)]
+    [Guid("17807BD9-44BC-4550-B104-C2A074786BFF"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IGRPicture
     {
         [DispId(1)]
@@ -23,9 +23,9 @@ namespace grproLib
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(10)]
         void Render([In, ComAliasName("stdole.OLE_HANDLE")] int hdc, [In] int Left, [In] int Top, [In] int Width, [In] int Height, [In, ComAliasName("grproLib.GRPictureAlignment")] GRPictureAlignment PictureAlignment, [In, ComAliasName("grproLib.GRPictureSizeMode")] GRPictureSizeMode PictureSizeMode, [In] uint BackColor, [In] bool FillBack, [In] bool Transparent);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(11), TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(11), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void LoadFromMemory([In] ref byte pData, [In] int ByteCount);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(12), TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(12), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SaveToMemory([ComAliasName("stdole.OLE_HANDLE")] out int ppData, out int pBytesCount);
     }
 }

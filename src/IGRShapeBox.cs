@@ -9,7 +9,7 @@ namespace grproLib {
     
     [ComImportAttribute()]
     
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IGRShapeBox : IGRControl {
         [DispIdAttribute(1002)]
         string Tag {
@@ -28,12 +28,12 @@ namespace grproLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Assign([MarshalAs(UnmanagedType.Interface)] [In()] IGRObject Object);
         
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [DispIdAttribute(1000)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _ObjSave();
         
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [DispIdAttribute(1001)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _ObjLoad();
@@ -497,7 +497,7 @@ namespace grproLib {
         [ComAliasNameAttribute("stdole.OLE_COLOR")]
         [DispIdAttribute(70)]
         uint _RealViewBackColor {
-            [TypeLibFuncAttribute(((short)(64)))]
+            [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispIdAttribute(70)]
             [return: ComAliasNameAttribute("stdole.OLE_COLOR")]
@@ -507,7 +507,7 @@ namespace grproLib {
         [ComAliasNameAttribute("stdole.OLE_HANDLE")]
         [DispIdAttribute(71)]
         int _CursorHandle {
-            [TypeLibFuncAttribute(((short)(64)))]
+            [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispIdAttribute(71)]
             [return: ComAliasNameAttribute("stdole.OLE_HANDLE")]

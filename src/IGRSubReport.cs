@@ -2,7 +2,7 @@
 
 namespace grproLib
 {
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("CDAA7F5B-E100-49B7-93F2-6B66FC93BE55")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IGRSubReport : IGRControl
@@ -22,11 +22,11 @@ namespace grproLib
         [System.Runtime.InteropServices.DispIdAttribute(1003)]
         void Assign([System.Runtime.InteropServices.In()]  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]  grproLib.IGRObject Object);
 
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(64)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1000)]
         void _ObjSave();
 
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(64)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1001)]
         void _ObjLoad();
 
@@ -462,7 +462,7 @@ namespace grproLib
         uint _RealViewBackColor
         {
             [System.Runtime.InteropServices.DispId(70)]
-            [System.Runtime.InteropServices.TypeLibFunc(64)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
             get;
         }
@@ -472,7 +472,7 @@ namespace grproLib
         int _CursorHandle
         {
             [System.Runtime.InteropServices.DispId(71)]
-            [System.Runtime.InteropServices.TypeLibFunc(64)]
+            [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")]
             get;
         }
@@ -528,7 +528,7 @@ namespace grproLib
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(150)]
-        [System.Runtime.InteropServices.TypeLibFunc(64)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void _ResetSaveFlag();
 
         [System.Runtime.InteropServices.DispIdAttribute(120)]

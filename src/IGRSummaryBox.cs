@@ -2,7 +2,7 @@ namespace grproLib {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("24DE1EBE-5D9C-40EC-A11A-21AF7D0C0D36")]
     [ComImport()]
     public interface IGRSummaryBox : IGRTextBox {
@@ -12,11 +12,11 @@ namespace grproLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Assign([In()] [MarshalAs(UnmanagedType.Interface)] grproLib.IGRObject Object);
         [DispId(1000)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _ObjSave();
         [DispId(1001)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _ObjLoad();
         [DispId(1)]
@@ -128,10 +128,10 @@ namespace grproLib {
         string CustomDrawScript { [DispId(60)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(60)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In()] [param: MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(70)]
         [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")]
-        uint _RealViewBackColor { [DispId(70)] [TypeLibFunc(0x40)] [MethodImpl(MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] get; }
+        uint _RealViewBackColor { [DispId(70)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] [MethodImpl(MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] get; }
         [DispId(71)]
         [System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")]
-        int _CursorHandle { [TypeLibFunc(0x40)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(71)] [return: System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] get; }
+        int _CursorHandle { [TypeLibFunc(TypeLibFuncFlags.FHidden)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(71)] [return: System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] get; }
         [DispId(72)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _HasCustomDrawScript();
@@ -160,9 +160,9 @@ namespace grproLib {
         [DispId(110)]
         string GetDisplayTextScript { [DispId(110)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(110)] [MethodImpl(MethodImplOptions.InternalCall)] [param: In()] [param: MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(119)]
-        string _ExportXlsFormat { [TypeLibFunc(0x40)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(119)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        string _ExportXlsFormat { [TypeLibFunc(TypeLibFuncFlags.FHidden)] [MethodImpl(MethodImplOptions.InternalCall)] [DispId(119)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(120)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _FetchExportData(out double pValue, [MarshalAs(UnmanagedType.BStr)] out string pFormatText, [System.Runtime.InteropServices.ComAliasName("grproLib.GRFieldType")] out grproLib.GRFieldType pDataType);
         [DispId(121)]
