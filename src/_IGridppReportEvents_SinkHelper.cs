@@ -146,11 +146,10 @@ namespace grproLib
         /// </summary>
         public void Initialize()
         {
-            if ((m_InitializeDelegate != null))
+            if (m_InitializeDelegate != null)
             {
                 m_InitializeDelegate();
             }
-            return;
         }
         
         /// <summary>
@@ -158,11 +157,10 @@ namespace grproLib
         /// </summary>
         public void FetchRecord()
         {
-            if ((m_FetchRecordDelegate != null))
+            if (m_FetchRecordDelegate != null)
             {
                 m_FetchRecordDelegate();
             }
-            return;
         }
         
         /// <summary>
@@ -170,11 +168,10 @@ namespace grproLib
         /// </summary>
         public void BeforePostRecord()
         {
-            if ((m_BeforePostRecordDelegate != null))
+            if (m_BeforePostRecordDelegate != null)
             {
                 m_BeforePostRecordDelegate();
             }
-            return;
         }
         
         /// <summary>
@@ -182,11 +179,10 @@ namespace grproLib
         /// </summary>
         public void BeforeSort(string sortFields)
         {
-            if ((m_BeforeSortDelegate != null))
+            if (m_BeforeSortDelegate != null)
             {
                 m_BeforeSortDelegate(sortFields);
             }
-            return;
         }
         
         /// <summary>
@@ -194,11 +190,10 @@ namespace grproLib
         /// </summary>
         public void ProcessBegin()
         {
-            if ((m_ProcessBeginDelegate != null))
+            if (m_ProcessBeginDelegate != null)
             {
                 m_ProcessBeginDelegate();
             }
-            return;
         }
         
         /// <summary>
@@ -206,11 +201,10 @@ namespace grproLib
         /// </summary>
         public void ProcessEnd()
         {
-            if ((m_ProcessEndDelegate != null))
+            if (m_ProcessEndDelegate != null)
             {
                 m_ProcessEndDelegate();
             }
-            return;
         }
         
         /// <summary>
@@ -218,11 +212,10 @@ namespace grproLib
         /// </summary>
         public void GroupBegin(grproLib.IGRGroup group)
         {
-            if ((m_GroupBeginDelegate != null))
+            if (m_GroupBeginDelegate != null)
             {
                 m_GroupBeginDelegate(group);
             }
-            return;
         }
         
         /// <summary>
@@ -230,11 +223,10 @@ namespace grproLib
         /// </summary>
         public void GroupEnd(grproLib.IGRGroup group)
         {
-            if ((m_GroupEndDelegate != null))
+            if (m_GroupEndDelegate != null)
             {
                 m_GroupEndDelegate(group);
             }
-            return;
         }
         
         /// <summary>
@@ -242,11 +234,10 @@ namespace grproLib
         /// </summary>
         public void ProcessRecord()
         {
-            if ((m_ProcessRecordDelegate != null))
+            if (m_ProcessRecordDelegate != null)
             {
                 m_ProcessRecordDelegate();
             }
-            return;
         }
         
         /// <summary>
@@ -254,11 +245,10 @@ namespace grproLib
         /// </summary>
         public void PageProcessRecord()
         {
-            if ((m_PageProcessRecordDelegate != null))
+            if (m_PageProcessRecordDelegate != null)
             {
                 m_PageProcessRecordDelegate();
             }
-            return;
         }
         
         /// <summary>
@@ -266,11 +256,10 @@ namespace grproLib
         /// </summary>
         public void PageStart()
         {
-            if ((m_PageStartDelegate != null))
+            if (m_PageStartDelegate != null)
             {
                 m_PageStartDelegate();
             }
-            return;
         }
         
         /// <summary>
@@ -278,11 +267,10 @@ namespace grproLib
         /// </summary>
         public void PageEnd()
         {
-            if ((m_PageEndDelegate != null))
+            if (m_PageEndDelegate != null)
             {
                 m_PageEndDelegate();
             }
-            return;
         }
         
         /// <summary>
@@ -290,11 +278,10 @@ namespace grproLib
         /// </summary>
         public void SectionFormat(grproLib.IGRSection section)
         {
-            if ((m_SectionFormatDelegate != null))
+            if (m_SectionFormatDelegate != null)
             {
                 m_SectionFormatDelegate(section);
             }
-            return;
         }
         
         /// <summary>
@@ -302,11 +289,10 @@ namespace grproLib
         /// </summary>
         public void FieldGetDisplayText(grproLib.IGRField field)
         {
-            if ((m_FieldGetDisplayTextDelegate != null))
+            if (m_FieldGetDisplayTextDelegate != null)
             {
                 m_FieldGetDisplayTextDelegate(field);
             }
-            return;
         }
         
         /// <summary>
@@ -314,11 +300,10 @@ namespace grproLib
         /// </summary>
         public void TextBoxGetDisplayText(grproLib.IGRTextBox textBox)
         {
-            if ((m_TextBoxGetDisplayTextDelegate != null))
+            if (m_TextBoxGetDisplayTextDelegate != null)
             {
                 m_TextBoxGetDisplayTextDelegate(textBox);
             }
-            return;
         }
         
         /// <summary>
@@ -326,11 +311,10 @@ namespace grproLib
         /// </summary>
         public void ControlCustomDraw(grproLib.IGRControl control, grproLib.IGRGraphics graphics, int left, int top, int right, int bottom)
         {
-            if ((m_ControlCustomDrawDelegate != null))
+            if (m_ControlCustomDrawDelegate != null)
             {
                 m_ControlCustomDrawDelegate(control, graphics, left, top, right, bottom);
             }
-            return;
         }
         
         /// <summary>
@@ -338,11 +322,10 @@ namespace grproLib
         /// </summary>
         public void PrintBegin()
         {
-            if ((m_PrintBeginDelegate != null))
+            if (m_PrintBeginDelegate != null)
             {
                 m_PrintBeginDelegate();
             }
-            return;
         }
         
         /// <summary>
@@ -350,11 +333,10 @@ namespace grproLib
         /// </summary>
         public void PrintEnd()
         {
-            if ((m_PrintEndDelegate != null))
+            if (m_PrintEndDelegate != null)
             {
                 m_PrintEndDelegate();
             }
-            return;
         }
         
         /// <summary>
@@ -362,11 +344,10 @@ namespace grproLib
         /// </summary>
         public void PrintPage(int pageNo)
         {
-            if ((m_PrintPageDelegate != null))
+            if (m_PrintPageDelegate != null)
             {
                 m_PrintPageDelegate(pageNo);
             }
-            return;
         }
         
         /// <summary>
@@ -374,11 +355,10 @@ namespace grproLib
         /// </summary>
         public void PrintAborted()
         {
-            if ((m_PrintAbortedDelegate != null))
+            if (m_PrintAbortedDelegate != null)
             {
                 m_PrintAbortedDelegate();
             }
-            return;
         }
         
         /// <summary>
@@ -386,11 +366,10 @@ namespace grproLib
         /// </summary>
         public void ExportBegin(grproLib.IGRExportOption exportOption)
         {
-            if ((m_ExportBeginDelegate != null))
+            if (m_ExportBeginDelegate != null)
             {
                 m_ExportBeginDelegate(exportOption);
             }
-            return;
         }
         
         /// <summary>
@@ -398,11 +377,10 @@ namespace grproLib
         /// </summary>
         public void ExportEnd(grproLib.IGRExportOption exportOption)
         {
-            if ((m_ExportEndDelegate != null))
+            if (m_ExportEndDelegate != null)
             {
                 m_ExportEndDelegate(exportOption);
             }
-            return;
         }
         
         /// <summary>
@@ -410,11 +388,10 @@ namespace grproLib
         /// </summary>
         public void ShowPreviewWnd(grproLib.GRPrintViewer printViewer)
         {
-            if ((m_ShowPreviewWndDelegate != null))
+            if (m_ShowPreviewWndDelegate != null)
             {
                 m_ShowPreviewWndDelegate(printViewer);
             }
-            return;
         }
         
         /// <summary>
@@ -422,11 +399,10 @@ namespace grproLib
         /// </summary>
         public void HyperlinkClick(grproLib.IGRControl control, string hyperlink, bool handled)
         {
-            if ((m_HyperlinkClickDelegate != null))
+            if (m_HyperlinkClickDelegate != null)
             {
                 m_HyperlinkClickDelegate(control, hyperlink, handled);
             }
-            return;
         }
         
         /// <summary>
@@ -434,11 +410,10 @@ namespace grproLib
         /// </summary>
         public void GeneratePagesBegin()
         {
-            if ((m_GeneratePagesBeginDelegate != null))
+            if (m_GeneratePagesBeginDelegate != null)
             {
                 m_GeneratePagesBeginDelegate();
             }
-            return;
         }
         
         /// <summary>
@@ -446,11 +421,10 @@ namespace grproLib
         /// </summary>
         public void GeneratePagesEnd()
         {
-            if ((m_GeneratePagesEndDelegate != null))
+            if (m_GeneratePagesEndDelegate != null)
             {
                 m_GeneratePagesEndDelegate();
             }
-            return;
         }
         
         internal _IGridppReportEvents_SinkHelper()
