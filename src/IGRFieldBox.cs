@@ -22,7 +22,7 @@ namespace grproLib
             set;
         }
 
-        // Kopiert die Eigenschaften aus dem Original.
+        // Copies the properties of the original.
         [System.Runtime.InteropServices.DispIdAttribute(1003)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Assign(
@@ -570,7 +570,7 @@ namespace grproLib
         void _Draw(
                    [System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] [System.Runtime.InteropServices.In()] int pDrawDevice,
                    [System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] [System.Runtime.InteropServices.In()] int pDrawRect) ;
-        // Kann der Text umbrochen werden?
+        // Whether the text may wrap.
         [System.Runtime.InteropServices.DispIdAttribute(100)]
         bool WordWrap
         {
@@ -708,7 +708,7 @@ namespace grproLib
             get;
         }
 
-        // Liefert den aktuellen Wert des Datenfeldes und den Wert der Eigenschaft ExportXlsFormat
+        // Returns the field's current value and the value of the property ExportXlsFormat
         [System.Runtime.InteropServices.DispIdAttribute(120)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
